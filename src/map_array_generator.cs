@@ -295,8 +295,8 @@ public class map_array_generator : MonoBehaviour
             {
                 if (map[y + 2, x + 1] == null)
                 {
-                    Vector3 position = new Vector3(x*2, 0, y*2);
-                    map[y, x] = Instantiate(rock, position, Quaternion.identity);
+                    Vector3 position = new Vector3((x+1)*2, 0, (y+2)*2);
+                    map[y + 2, x + 1] = Instantiate(rock, position, Quaternion.identity);
                 }
             }
         }
@@ -317,7 +317,7 @@ public class map_array_generator : MonoBehaviour
                 // Instantiated copies carry the "(Clone)" suffix, so names are compared with it.
                 if (map[i, j].name == "PF_PF_PF_PF-forest1(Clone)" || map[i, j].name == "PF_PF_PF_PF-forest1_firefly(Clone)")
                 {
-                    if ((map[i, j - 1].name == "PF_PF_PF_PF-ground(Clone)" || map[i, j - 1].name == "PF_PF_PF_PF-ground1(Clone)") 
+                    if ((map[i, j - 1].name == "PF_PF_PF_PF-ground(Clone)" || map[i, j - 1].name == "PF_PF_PF_PF-ground_1(Clone)") 
                         && (map[i, j + 1].name == "PF_PF_PF_PF-ground(Clone)" || map[i, j + 1].name == "PF_PF_PF_PF-ground_1(Clone)")
                         && Random.Range(0, 100) < clearings)
                     {

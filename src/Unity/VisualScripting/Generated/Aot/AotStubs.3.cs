@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// cannot follow.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// [Preserve] is needed on each method as well as on the class, because a method that no
