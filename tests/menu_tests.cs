@@ -14,7 +14,9 @@ public class menu_tests
         play.run("call main_menu_script change_difficulty 2.9");
         Assert.Equal(2f, play.find<gamestate>().difficulty);
 
+        var transition = play.find<main_menu_script>().transition;
         Assert.Equal("scene game, state 1\n", play.run("call main_menu_script play_game", "frames 1"));
+        Assert.True(transition.parameters["start"]);
 
         play.from_menu();
         play.run("call main_menu_script quit_game");
