@@ -29,10 +29,10 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>A 60 degree view onto a 1920 x 1080 screen.</summary>
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60f;
-        public int pixelWidth = 1920, pixelHeight = 1080;
+        const float fieldOfView = 60f, pixelWidth = 1920, pixelHeight = 1080;
 
         public static Camera main => FindObjectOfType<Camera>();
 
@@ -45,11 +45,10 @@ namespace UnityEngine
         }
     }
 
-    /// <summary>A 2D physics hit; true when it hit a collider.</summary>
+    /// <summary>A 2D physics hit; nothing here casts 2D rays, so every hit is a miss.</summary>
     public struct RaycastHit2D
     {
-        public Collider collider;
-        public static implicit operator bool(RaycastHit2D hit) => hit.collider != null;
+        public static implicit operator bool(RaycastHit2D hit) => false;
     }
 }
 

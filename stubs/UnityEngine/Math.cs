@@ -46,9 +46,9 @@ namespace UnityEngine
 
     public struct Quaternion
     {
-        public float x, y, z, w;
+        float x, y, z, w;
 
-        public Quaternion(float x, float y, float z, float w)
+        Quaternion(float x, float y, float z, float w)
         {
             this.x = x;
             this.y = y;
@@ -108,7 +108,7 @@ namespace UnityEngine
 
     public struct Ray
     {
-        public Vector3 origin, direction;
+        internal Vector3 origin, direction;
 
         public Ray(Vector3 origin, Vector3 direction)
         {
@@ -121,8 +121,8 @@ namespace UnityEngine
 
     public struct Plane
     {
-        public Vector3 normal;
-        public float distance;
+        Vector3 normal;
+        float distance;
 
         /// <summary>The points p with dot(normal, p) + d = 0.</summary>
         public Plane(Vector3 inNormal, float d)
@@ -142,9 +142,9 @@ namespace UnityEngine
 
     public struct Color
     {
-        public float r, g, b, a;
+        float r, g, b, a;
 
-        public Color(float r, float g, float b, float a)
+        Color(float r, float g, float b, float a)
         {
             this.r = r;
             this.g = g;
