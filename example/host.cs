@@ -23,7 +23,14 @@ public static class host
         string line;
         while (!Engine.quit && (line = Console.ReadLine()) != null)
         {
-            Console.Write(command(line));
+            try
+            {
+                Console.Write(command(line));
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine($"can't run \"{line}\": {e.GetBaseException().Message}");
+            }
         }
     }
 
@@ -182,7 +189,8 @@ public static class host
 
     static Object find(string type)
     {
-        return Object.FindObjectOfType(typeof(gamestate).Assembly.GetType(type));
+        var found = typeof(gamestate).Assembly.GetType(type) is Type known ? Object.FindObjectOfType(known) : null;
+        return found ?? throw new ArgumentException($"no {type} in scene {Engine.scene}");
     }
 
     /// <summary>A value; an engine object's own public members are shown one level deep.</summary>
