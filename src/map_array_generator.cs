@@ -255,9 +255,10 @@ public class map_array_generator : MonoBehaviour
                 }
             }
 
-            // Stops once no empty cell admits any tile.
+            // Stops filling once no empty cell admits any tile; the pass below puts rocks in what
+            // is left.
             if (countofzeroes == 0)
-                return;
+                break;
 
             // Starting minimum assumes fewer than 100 candidate prefabs.
             int min = 100;
@@ -325,7 +326,7 @@ public class map_array_generator : MonoBehaviour
                         var pos = new Vector3(j * 2, 0, i * 2);
                         map[i, j] = Instantiate(objects.Find(obj => obj.name == "PF_PF_PF_PF-ground"), pos, Quaternion.identity);
                     }
-                    if ((map[i - 1, j].name == "PF_PF_PF_PF-ground(Clone)" || map[i - 1, j].name == "PF_PF_PF_PF-ground_1(Clone)")
+                    else if ((map[i - 1, j].name == "PF_PF_PF_PF-ground(Clone)" || map[i - 1, j].name == "PF_PF_PF_PF-ground_1(Clone)")
                         && (map[i + 1, j].name == "PF_PF_PF_PF-ground(Clone)" || map[i + 1, j].name == "PF_PF_PF_PF-ground_1(Clone)")
                         && Random.Range(0, 100) < clearings)
                     {
