@@ -27,13 +27,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Object) -> bool, not the Material named in the method. Material inherits the
             // operator rather than declaring its own, so the Object signature is the one that must
             // be kept.
-            var unityEngine_Materialu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The typed Invoke is called with arguments matching the three type parameters, so
             // this exact overload is referenced and kept.
-            unityEngine_Materialu0031.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             // The target-only call references the other Invoke shape. Both shapes appear in the
             // code so that both are kept.
-            unityEngine_Materialu0031.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -52,12 +52,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the one-argument invoker form, matching the conversion's signature (Object)
             // -> bool. The bool result makes it a distinct closed generic type, so it has to be
             // named in code to exist in an ahead-of-time build.
-            var unityEngine_OcclusionPortalu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The typed call passes one argument to match the single Object parameter.
-            unityEngine_OcclusionPortalu0031.Invoke(null, x);
+            invoker.Invoke(null, x);
             // This mirrors the target-only call in the comparison stubs, so every invoker shape
             // stays referenced.
-            unityEngine_OcclusionPortalu0031.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This invoker has the same closed type as the one in the != stub. It is still written
             // out per stub so that removing one method leaves the others complete.
-            var unityEngine_OcclusionPortalu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_OcclusionPortalu0031.Invoke(null, x, y);
-            unityEngine_OcclusionPortalu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_OcclusionPortalu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_OcclusionPortalu0031.Invoke(null, x, y);
-            unityEngine_OcclusionPortalu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_OcclusionAreau0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_OcclusionAreau0031.Invoke(null, x);
-            unityEngine_OcclusionAreau0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_OcclusionAreau0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_OcclusionAreau0031.Invoke(null, x, y);
-            unityEngine_OcclusionAreau0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_OcclusionAreau0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_OcclusionAreau0031.Invoke(null, x, y);
-            unityEngine_OcclusionAreau0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Flareu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Flareu0031.Invoke(null, x);
-            unityEngine_Flareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Flareu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Flareu0031.Invoke(null, x, y);
-            unityEngine_Flareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Flareu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Flareu0031.Invoke(null, x, y);
-            unityEngine_Flareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_LensFlareu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_LensFlareu0031.Invoke(null, x);
-            unityEngine_LensFlareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_LensFlareu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LensFlareu0031.Invoke(null, x, y);
-            unityEngine_LensFlareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -209,9 +209,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_LensFlareu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LensFlareu0031.Invoke(null, x, y);
-            unityEngine_LensFlareu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Lightu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Lightu0031.Invoke(null, x);
-            unityEngine_Lightu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Lightu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Lightu0031.Invoke(null, x, y);
-            unityEngine_Lightu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Lightu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Lightu0031.Invoke(null, x, y);
-            unityEngine_Lightu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Skyboxu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Skyboxu0031.Invoke(null, x);
-            unityEngine_Skyboxu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Skyboxu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Skyboxu0031.Invoke(null, x, y);
-            unityEngine_Skyboxu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Skyboxu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Skyboxu0031.Invoke(null, x, y);
-            unityEngine_Skyboxu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_MeshFilteru0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_MeshFilteru0031.Invoke(null, x);
-            unityEngine_MeshFilteru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_MeshFilteru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_MeshFilteru0031.Invoke(null, x, y);
-            unityEngine_MeshFilteru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_MeshFilteru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_MeshFilteru0031.Invoke(null, x, y);
-            unityEngine_MeshFilteru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_LightProbeProxyVolumeu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null, x);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_LightProbeProxyVolumeu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null, x, y);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_LightProbeProxyVolumeu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null, x, y);
-            unityEngine_LightProbeProxyVolumeu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_SkinnedMeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null, x);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_SkinnedMeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null, x, y);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_SkinnedMeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null, x, y);
-            unityEngine_SkinnedMeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_MeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_MeshRendereru0031.Invoke(null, x);
-            unityEngine_MeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_MeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_MeshRendereru0031.Invoke(null, x, y);
-            unityEngine_MeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_MeshRendereru0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_MeshRendereru0031.Invoke(null, x, y);
-            unityEngine_MeshRendereru0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_LightProbeGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeGroupu0031.Invoke(null, x);
-            unityEngine_LightProbeGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_LightProbeGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeGroupu0031.Invoke(null, x, y);
-            unityEngine_LightProbeGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_LightProbeGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LightProbeGroupu0031.Invoke(null, x, y);
-            unityEngine_LightProbeGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_LODGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_LODGroupu0031.Invoke(null, x);
-            unityEngine_LODGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_LODGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LODGroupu0031.Invoke(null, x, y);
-            unityEngine_LODGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_LODGroupu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_LODGroupu0031.Invoke(null, x, y);
-            unityEngine_LODGroupu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Textureu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Textureu0031.Invoke(null, x);
-            unityEngine_Textureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Textureu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Textureu0031.Invoke(null, x, y);
-            unityEngine_Textureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Textureu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Textureu0031.Invoke(null, x, y);
-            unityEngine_Textureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Texture2Du0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Texture2Du0031.Invoke(null, x);
-            unityEngine_Texture2Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Texture2Du0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture2Du0031.Invoke(null, x, y);
-            unityEngine_Texture2Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Texture2Du0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture2Du0031.Invoke(null, x, y);
-            unityEngine_Texture2Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Cubemapu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Cubemapu0031.Invoke(null, x);
-            unityEngine_Cubemapu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Cubemapu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Cubemapu0031.Invoke(null, x, y);
-            unityEngine_Cubemapu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Cubemapu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Cubemapu0031.Invoke(null, x, y);
-            unityEngine_Cubemapu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Texture3Du0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Texture3Du0031.Invoke(null, x);
-            unityEngine_Texture3Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Texture3Du0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture3Du0031.Invoke(null, x, y);
-            unityEngine_Texture3Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Texture3Du0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture3Du0031.Invoke(null, x, y);
-            unityEngine_Texture3Du0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -686,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_Texture2DArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_Texture2DArrayu0031.Invoke(null, x);
-            unityEngine_Texture2DArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -698,9 +698,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_Texture2DArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture2DArrayu0031.Invoke(null, x, y);
-            unityEngine_Texture2DArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_Texture2DArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_Texture2DArrayu0031.Invoke(null, x, y);
-            unityEngine_Texture2DArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -724,9 +724,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_CubemapArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_CubemapArrayu0031.Invoke(null, x);
-            unityEngine_CubemapArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -736,9 +736,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_CubemapArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_CubemapArrayu0031.Invoke(null, x, y);
-            unityEngine_CubemapArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -748,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_CubemapArrayu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_CubemapArrayu0031.Invoke(null, x, y);
-            unityEngine_CubemapArrayu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -763,9 +763,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             bool result = (bool)x;
 
-            var unityEngine_SparseTextureu0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            unityEngine_SparseTextureu0031.Invoke(null, x);
-            unityEngine_SparseTextureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -775,9 +775,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x == y;
 
-            var unityEngine_SparseTextureu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_SparseTextureu0031.Invoke(null, x, y);
-            unityEngine_SparseTextureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -787,9 +787,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             bool result = x != y;
 
-            var unityEngine_SparseTextureu0031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            unityEngine_SparseTextureu0031.Invoke(null, x, y);
-            unityEngine_SparseTextureu0031.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
     }
 }
