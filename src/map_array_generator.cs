@@ -157,67 +157,67 @@ public class map_array_generator : MonoBehaviour
     /// </summary>
     private List<int> define_entropy(int x, int y)
     {
-        List<int> left = new List<int>();
-        List<int> right = new List<int>();
         List<int> up = new List<int>();
+        List<int> left = new List<int>();
         List<int> down = new List<int>();
+        List<int> right = new List<int>();
         List<int> total;
         if (map[y+1, x] != null)
         {
-            string oject = map[y+1, x].name;
+            string neighbour = map[y+1, x].name;
             // The trimmed string is discarded, so the name is split as it stands, including any
             // "(Clone)" suffix on the last field.
-            oject.TrimEnd('-');
-            string[] comp = oject.Split('_');
-            string second = comp[1];
-            for (int i = 0; i < second.Length; i++)
+            neighbour.TrimEnd('-');
+            string[] comp = neighbour.Split('_');
+            string facing = comp[1];
+            for (int i = 0; i < facing.Length; i++)
             for (int j = 0; j < upcomp.Length; j++)
-                    if (upcomp[j].Contains(second[i]) && !left.Contains(j))
-                    left.Add(j);
+                    if (upcomp[j].Contains(facing[i]) && !up.Contains(j))
+                    up.Add(j);
         }
         
         if (map[y-1,x] != null)
         {
-            string oject = map[y-1, x].name;
-            oject.TrimEnd('-');
-            string[] comp = oject.Split('_');
-            string second = comp[0];
-            for(int i = 0; i<second.Length; i++)
+            string neighbour = map[y-1, x].name;
+            neighbour.TrimEnd('-');
+            string[] comp = neighbour.Split('_');
+            string facing = comp[0];
+            for(int i = 0; i<facing.Length; i++)
                 for (int j = 0; j < downcomp.Length; j++)
-                    if (downcomp[j].Contains(second[i]) && !up.Contains(j))
-                        up.Add(j);
+                    if (downcomp[j].Contains(facing[i]) && !down.Contains(j))
+                        down.Add(j);
         }
         
         if (map[y,x-1] != null)
         {
-            string oject = map[y,x-1].name;
-            oject.TrimEnd('-');
-            string[] comp = oject.Split('_');
-            string second = comp[3];
-            for(int i = 0; i < second.Length; i++)
+            string neighbour = map[y,x-1].name;
+            neighbour.TrimEnd('-');
+            string[] comp = neighbour.Split('_');
+            string facing = comp[3];
+            for(int i = 0; i < facing.Length; i++)
                 for (int j = 0; j < leftcomp.Length; j++)
-                    if (leftcomp[j].Contains(second[i]) && !right.Contains(j))
-                        right.Add(j);
+                    if (leftcomp[j].Contains(facing[i]) && !left.Contains(j))
+                        left.Add(j);
         }
         
         if (map[y,x+1] != null)
         {
-            string oject = map[y,x+1].name;
-            oject.TrimEnd('-');
-            string[] comp = oject.Split('_');
-            string second = comp[2];
-            for(int i = 0; i < second.Length; i++)
+            string neighbour = map[y,x+1].name;
+            neighbour.TrimEnd('-');
+            string[] comp = neighbour.Split('_');
+            string facing = comp[2];
+            for(int i = 0; i < facing.Length; i++)
                 for (int j = 0; j < rightcomp.Length; j++)
-                    if (rightcomp[j].Contains(second[i]) && !down.Contains(j))
-                        down.Add(j);
+                    if (rightcomp[j].Contains(facing[i]) && !right.Contains(j))
+                        right.Add(j);
         }
         
         total = new List<int>();
 
-        // Intersection of the four side sets, with an empty set acting as "any". Example: left
-        // {2,5}, up {5,7}, others empty gives {5}.
+        // Intersection of the four side sets, with an empty set acting as "any". Example: up
+        // {2,5}, down {5,7}, others empty gives {5}.
         for (int i = 0; i < upcomp.Length; i++)
-            if((left.Contains(i) || left.Count == 0) && (up.Contains(i) || up.Count == 0) && (right.Contains(i) || right.Count == 0) && (down.Contains(i) || down.Count == 0))
+            if((up.Contains(i) || up.Count == 0) && (down.Contains(i) || down.Count == 0) && (left.Contains(i) || left.Count == 0) && (right.Contains(i) || right.Count == 0))
                 total.Add(i);
 
         return total;
@@ -237,7 +237,7 @@ public class map_array_generator : MonoBehaviour
         
         for (int loop = 0; loop < 5940; loop++)
         {
-            int countofzeroes = 0;
+            int countofoptions = 0;
             
             for (int y = 0; y < height - 2; y++)
             {
@@ -249,7 +249,7 @@ public class map_array_generator : MonoBehaviour
                     else
                     {
                         possibleTiles = define_entropy(x+1, y+2);
-                        countofzeroes += possibleTiles.Count;
+                        countofoptions += possibleTiles.Count;
                         entropyMap[y,x] = possibleTiles.Count;
                     }
                 }
@@ -257,7 +257,7 @@ public class map_array_generator : MonoBehaviour
 
             // Stops filling once no empty cell admits any tile; the pass below puts rocks in what
             // is left.
-            if (countofzeroes == 0)
+            if (countofoptions == 0)
                 break;
 
             // Starting minimum assumes fewer than 100 candidate prefabs.
@@ -372,9 +372,9 @@ public class map_array_generator : MonoBehaviour
         // throws.
         for (int i = 0; i < loaded.Length; i++)
         {
-            string oj = loaded[i].name;
-            oj.TrimEnd('-');
-            string[] comp = oj.Split('_');
+            string prefab_name = loaded[i].name;
+            prefab_name.TrimEnd('-');
+            string[] comp = prefab_name.Split('_');
             upcomp[i] = comp[0];
             downcomp[i] = comp[1];
             leftcomp[i] = comp[2];
@@ -424,11 +424,9 @@ public class map_array_generator : MonoBehaviour
 
         simplify_map(loadedobjects);
 
-        int px = width;
+        player.position = new Vector3(width, 0.3f, 2f);
 
-        player.position = new Vector3((float)(px), 0.3f, 2f);
-
-        entrance.position = new Vector3((float)(width - 1), 0.5f, 0f);
+        entrance.position = new Vector3(width - 1, 0.5f, 0f);
         char_dialogues.Add("pff stupid bet");
         char_dialogues.Add("if applebloom thinks I can't go to the old castle and back by myself\nI'll show her");
         char_dialogues.Add("I'm not scared of this... big and... dark forest *gulp*");
