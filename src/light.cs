@@ -20,8 +20,7 @@ public class light : MonoBehaviour
                 Quaternion targetRotation = Quaternion.LookRotation(ray.GetPoint(distance) - light_transform.position, Vector3.up);
                 // Moves a fixed fraction of the remaining angle each frame, so the turn eases out
                 // and its speed depends on frame rate.
-                Quaternion smoothRotation = Quaternion.Lerp(light_transform.rotation, targetRotation, RotationSmoothingCoef);
-                light_transform.rotation = smoothRotation;
+                light_transform.rotation = Quaternion.Lerp(light_transform.rotation, targetRotation, RotationSmoothingCoef);
             }
         }
         

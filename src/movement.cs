@@ -187,8 +187,7 @@ public class movement : MonoBehaviour
                 Vector3 deltapos = (player.position - lastpos).normalized;
                 if (deltapos.magnitude > 0.001f)
                 {
-                    Quaternion deltarot = Quaternion.LookRotation(deltapos);
-                    playermodel.transform.rotation = deltarot;
+                    playermodel.transform.rotation = Quaternion.LookRotation(deltapos);
                 }
             }
         }
