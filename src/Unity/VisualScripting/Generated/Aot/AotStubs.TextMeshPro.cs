@@ -15,25 +15,25 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The operand is null on purpose. Only the static types matter to the build, never the
             // value, and the same holds for every local in this class.
-            UnityEngine.Object e = null;
+            UnityEngine.Object x = null;
             // The cast binds to the conversion operator declared for UnityEngine.Object, because
             // the local is typed as UnityEngine.Object and not as the asset type in the method
             // name. Referencing the operator directly keeps it reachable even if nothing else in
             // the game calls it. The result is discarded on purpose.
-            _ = (Boolean)e;
+            _ = (Boolean)x;
 
             // The invoker is closed over UnityEngine.Object and Boolean so that this exact generic
             // instantiation appears in the build. Ahead-of-time compilation only produces code for
             // generic type arguments it can see, and reflection-driven calls from scripts cannot
             // create new instantiations at run time.
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             // Passing the typed operand reaches the Invoke form that takes the operand as an
             // argument, so that form's body is compiled for these type arguments too.
-            e2.Invoke(null, e);
+            invoker.Invoke(null, x);
             // The single-argument call reaches a second Invoke form with the same type arguments.
             // Both call forms are listed because the scripts may go through either one, and each
             // needs its own compiled body.
-            e2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -41,40 +41,40 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Two locals are declared because the operator takes two operands. Both stay typed as
             // UnityEngine.Object so that overload resolution picks the base class operator.
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
             // Equality and inequality are separate operator methods, so each gets its own stub.
             // Keeping one does not keep the other.
-            _ = e == e2;
+            _ = x == y;
 
             // The three type arguments mirror the operator's signature: two UnityEngine.Object
             // operands and a Boolean result. A change in their order or types would preserve a
             // different instantiation, and the one used for equality calls would be left out of
             // the build.
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             // These are the same two call forms as in the conversion stub, here for the
             // two-operand signature.
-            e3.Invoke(null, e, e2);
+            invoker.Invoke(null, x, y);
             // As with the conversion stub, the second Invoke form is referenced for the
             // two-operand instantiation as well.
-            e3.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextContainer_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
             // Inequality needs its own direct reference even though its invoker instantiation
             // matches the one in the equality stub.
-            _ = e != e2;
+            _ = x != y;
 
             // This is the same closed type as in the equality stub. Repeating it keeps each stub
             // self-contained, so deleting one stub does not drop an instantiation that another
             // stub relies on.
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -86,631 +86,631 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshPro_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshPro_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Asset_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Asset_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Settings_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Settings_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Text_op_Equality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e == e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x == y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
         {
-            UnityEngine.Object e = null;
-            UnityEngine.Object e2 = null;
-            _ = e != e2;
+            UnityEngine.Object x = null;
+            UnityEngine.Object y = null;
+            _ = x != y;
 
-            var e3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            e3.Invoke(null, e, e2);
-            e3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -720,12 +720,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
-            UnityEngine.Object e = null;
-            _ = (Boolean)e;
+            UnityEngine.Object x = null;
+            _ = (Boolean)x;
 
-            var e2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            e2.Invoke(null, e);
-            e2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x);
+            invoker.Invoke(null);
         }
     }
 }
